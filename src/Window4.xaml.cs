@@ -30,8 +30,7 @@ namespace Wpf_ListView {
         /// Runs after InitializeComponent has set ListView1, so the field is not null here.
         /// </summary>
         private void Window4_Loaded(object sender, System.Windows.RoutedEventArgs e) {
-            var lista = this.CarregaListViewDados();
-            this.ListView1.ItemsSource = lista;
+            this.ListView1.ItemsSource = this.CarregaListViewDados();
         }
 
         /// <summary>
